@@ -11,7 +11,7 @@ namespace egraphing.src
 	/// <summary>
 	/// Base form that translates its texts from Resource1, using each control's Name as the key.
 	/// </summary>
-	public class FormBase : System.Windows.Forms.Form
+	public partial class FormBase : System.Windows.Forms.Form
 	{
         public CultureInfo cultureInfo = new CultureInfo(Settings1.Default.idiomaSel);
         

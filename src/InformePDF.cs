@@ -411,14 +411,14 @@ namespace egraphing
             doc.Add(paragraph);
         }
         /// <summary>
-        /// The font is loaded from the Windows fonts folder and not embedded. CP1252 covers the
-        /// Spanish accented characters.
+        /// The font is loaded from the path in the rutaFuenteFirma setting and not embedded. CP1252
+        /// covers the Spanish accented characters.
         /// </summary>
         private void firma(Document doc, PdfWriter writer, String text)
         {
             PdfContentByte cb = writer.DirectContent;
             cb.BeginText();
-            BaseFont bfn = BaseFont.CreateFont("c:\\windows\\fonts\\calibri.ttf", BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
+            BaseFont bfn = BaseFont.CreateFont(Settings1.Default.rutaFuenteFirma, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
             cb.SetFontAndSize(bfn, 12);
             // The position is in points from the bottom-left corner, placing the text in the lower
             // right of the page.

@@ -165,6 +165,7 @@ namespace egraphing
                 // Step playback restarts at 1 because drawing a point always needs the point
                 // before it.
                 numPuntoPasoAPaso = 1;
+                HabilitarControlesReproduccion();
             }
             else
                 MessageBox.Show(Resource1.ResourceManager.GetString("msgSinDatos", cultureInfo), "e-graphing");
@@ -651,6 +652,7 @@ namespace egraphing
                 }
                 numPuntoPasoAPaso++;
             }
+            HabilitarControlesReproduccion();
         }
 
         /// <summary>

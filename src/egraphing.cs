@@ -249,7 +249,14 @@ namespace egraphing
         private void egraphing_Load(object sender, System.EventArgs e)
         {
             checkLlave();
-            Idioma(this);
+            inicializarVentana();
+        }
+
+        /// <summary>
+        /// Lo que la ventana prepara al cargarse, una vez pasado el control de la llave.
+        /// </summary>
+        private void inicializarVentana()
+        {
 
             //log.   
             Log.escribir(Log.enTipo.INF, Log.enProceso.GRL, "Inicio", "");
@@ -322,6 +329,8 @@ namespace egraphing
             this.lvTotalFases.Columns.Add("lvTotalFases_Tiempo", "Tiempo(" + Formato.UnidadTiempoParaMostrar + ")", 70, HorizontalAlignment.Right, null);
             this.lvTotalFases.Columns.Add("lvTotalFases_Vel", "Velocidad", 65, HorizontalAlignment.Right, null);
             this.lvTotalFases.Columns.Add("lvTotalFases_Pres", "Presión", 70, HorizontalAlignment.Right, null);
+            // Translated once the phase list headers exist.
+            Idioma(this);
 
             //oculta el panel acerca de
             this.panAcercaDe.Visible = false;
@@ -404,26 +413,8 @@ namespace egraphing
                     casoActivo = new Caso();
                     if (casoActivo.CargarBaseDesdeArchivo(file.FileName) == true)
                     {
-                        this.tsRecargar.Visible = true;
-                        this.tsGuardar.Visible = true;
-                        this.tsExportar.Visible = true;
-
-                        this.txtCA_Nombre.Text = casoActivo.Nombre;
-                        this.txtCA_NroInstitucion.Text = casoActivo.NroInstitucion;
-                        this.dtpFechaActual.Value = System.DateTime.Now;
-                        this.dtpFechaNacimiento.Value = casoActivo.FechaNacimiento;
-                        this.txtCA_Caso.Text = casoActivo.DescripcionCaso;
-                        this.txtCA_Informe.Text = casoActivo.TextoInforme;
-                        //ya no se utilizan estas ordenes de inicio y fin de la herramienta de recorrtar
-                        // de modo que se devuelven vacias, asi la próxima vez que se recorta, no las toma en cuenta
-                        this.lblOrdenInicioRecorte.Text = "";
-                        this.lblOrdenFinRecorte.Text = "";
-                        // The strokes are processed before the screen is restored and drawn,
-                        // because drawing and the data views read the processed graph.
-                        casoActivo.ProcesarTrazosGrafo();
-                        this.RestaurarPantalla(false, true);
-                        this.MostrarDatosCasoActivo();
-                        this.DibujarYGraficarGrafo(casoActivo.Grafo, this.panReprod, this.panGraficoVelPres, false);
+                        casoActivo.Archivo = file.FileName;
+                        this.MostrarCasoNuevo();
                     }
                     else
                     {
@@ -509,8 +500,7 @@ namespace egraphing
                 {   //////////////////////////////////////////////////////////////////
                     //INICIALIZACIÓN DE LA TABLETA WACOM
                     ///////////////////////////////////////////////////////////////////
-                    Type T = Type.GetTypeFromCLSID(new Guid("2000D7A5-64F7-4826-B56E-85ACC618E4D6"));
-                    wgssSTU.UsbDevices m_usbDevices = (wgssSTU.UsbDevices)Activator.CreateInstance(T);
+                    wgssSTU.UsbDevices m_usbDevices = new wgssSTU.UsbDevices();
                     if (m_usbDevices.Count != 0)
                     {
                         try
@@ -615,8 +605,7 @@ namespace egraphing
             {   //////////////////////////////////////////////////////////////////
                 //INICIALIZACIÓN DE LA TABLETA WACOM
                 ///////////////////////////////////////////////////////////////////
-                Type T = Type.GetTypeFromCLSID(new Guid("2000D7A5-64F7-4826-B56E-85ACC618E4D6"));
-                wgssSTU.UsbDevices m_usbDevices = (wgssSTU.UsbDevices)Activator.CreateInstance(T);
+                wgssSTU.UsbDevices m_usbDevices = new wgssSTU.UsbDevices();
                 if (m_usbDevices.Count != 0)
                 {
                     try

@@ -5,7 +5,7 @@ namespace egraphing.src
     /// <summary>
     /// Shared base for the app's forms, holding common layout constants.
     /// </summary>
-    public class FormBase : Form
+    public partial class FormBase : Form
     {        
         /// <summary>
         /// Pixel inset used as the left edge of the main panels.

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using egraphing.src.funciones;
 
 namespace egraphing.src
 {
@@ -668,6 +667,7 @@ namespace egraphing.src
 
             this.tipoGrafico = tipo;
             this.tipoDato = dato;
+            this.maxValor = CalcularMaxValor(caso1.Grafo);
 
             // Passing null makes the paint handler create and dispose its own Graphics, so this
             // can draw outside a Paint event.

@@ -133,6 +133,8 @@ namespace egraphing.src
             listaGraphGrafico = new List<Graphics>();
 
             /* Agregamos el caso recibido*/
+            this.ultimoId++;
+            caso.Id = this.ultimoId;
             this.AgregarCasoAComparacion(caso);
         }
 
