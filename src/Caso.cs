@@ -244,6 +244,8 @@ namespace egraphing.src
                     if (partes.Count() > 8)
                         if (!this.evalExtraData(partes[8].Trim()))
                             return false;
+                        else
+                            this.extraData = partes[8].Trim();
                     
                     // Si la linea es {{ tiene informe  
                     linea = fileReader.ReadLine();
@@ -291,16 +293,16 @@ namespace egraphing.src
                         tiempo = tiempo + tiempoBase;
                         this.grafo.Puntos[cont] = new Punto( x, y, presion, viene, tiempo, hilo, velocidad);
  
-                        // Remembers the index of the last point with pressure.
+                        // Remembers the count of points up to the last one with pressure.
                         if (presion > 0)
-                            maxReal = cont;
+                            maxReal = cont + 1;
 
                         cont++;
                     }
                     fileReader.Close();
  
-                    // Without the final in-air flag the count stops at that index, so the in-air
-                    // points after the last pressed point are left out.
+                    // Without the final in-air flag the count stops at the last pressed point, so
+                    // the in-air points after it are left out.
                     if (!this.aereoFinal)
                         this.grafo.CantPuntos = maxReal;
                     else

@@ -53,6 +53,8 @@ namespace egraphing
         /// </summary>
         private void DibujarYGraficarGrafo(Grafo grafo, Panel panelTrazo, Panel panelGrafico, bool marcaAceleracion)
         {
+            // Pending paints (a panel just shown, a dialog just closed) would erase the drawing.
+            Application.DoEvents();
             panelTrazo.Refresh();
             panelGrafico.Refresh();
             escalaHoriz = (float)(panelGrafico.Width / (double)grafo.Informacion.duracionTotal);
