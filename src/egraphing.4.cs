@@ -69,6 +69,15 @@ namespace egraphing
         }
 
         /// <summary>
+        /// Vuelve a dibujar el caso mostrado, tras un diálogo o un cambio de tamaño que lo borró.
+        /// </summary>
+        private void RedibujarCasoActivo()
+        {
+            if (casoActivo != null && panReprod.Visible && !enCaptura)
+                DibujarYGraficarGrafo(casoActivo.Grafo, panReprod, panGraficoVelPres, nudIntervaloAceleracion.Enabled);
+        }
+
+        /// <summary>
         /// Datos del caso abierto o importado en la solapa Caso, procesado y mostrado.
         /// </summary>
         private void MostrarCasoNuevo()
@@ -178,8 +187,7 @@ namespace egraphing
                 graphPanelReprod = panReprod.CreateGraphics();
                 graphGrafVelPres = panGraficoVelPres.CreateGraphics();
             }
-            if (casoActivo != null && panReprod.Visible)
-                DibujarYGraficarGrafo(casoActivo.Grafo, panReprod, panGraficoVelPres, nudIntervaloAceleracion.Enabled);
+            RedibujarCasoActivo();
         }
 
         /// <summary>
@@ -190,8 +198,8 @@ namespace egraphing
         {
             if (cambioTamaño)
                 egraphing_ResizeEnd(sender, e);
-            else if (casoActivo != null && panReprod.Visible && !enCaptura)
-                DibujarYGraficarGrafo(casoActivo.Grafo, panReprod, panGraficoVelPres, nudIntervaloAceleracion.Enabled);
+            else
+                RedibujarCasoActivo();
         }
 
         private void tc_SelectedIndexChanged(object sender, EventArgs e)
@@ -337,9 +345,9 @@ namespace egraphing
             txtCA_Caso.Text = recorte.DescripcionCaso;
             lblOrdenInicioRecorte.Text = "";
             lblOrdenFinRecorte.Text = "";
+            MessageBox.Show(Resource1.ResourceManager.GetString("msgArchivoGuardado", cultureInfo), "e-graphing", MessageBoxButtons.OK, MessageBoxIcon.Information);
             MostrarDatosCasoActivo();
             DibujarYGraficarGrafo(casoActivo.Grafo, panReprod, panGraficoVelPres, false);
-            MessageBox.Show(Resource1.ResourceManager.GetString("msgArchivoGuardado", cultureInfo), "e-graphing", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         #endregion

@@ -255,8 +255,8 @@ namespace egraphing
             Cursor.Current = Cursors.WaitCursor;
             generarInformePDF(guardar.FileName);
             Cursor.Current = Cursors.Default;
-            DibujarYGraficarGrafo(casoActivo.Grafo, panReprod, panGraficoVelPres, false);
             MessageBox.Show(Resource1.ResourceManager.GetString("msgInformeGenerado", cultureInfo), "e-graphing");
+            RedibujarCasoActivo();
         }
 
         private void soloGrafoToolStripMenuItem_Click(object sender, EventArgs e)
@@ -265,8 +265,8 @@ namespace egraphing
             if (archivo.Length == 0)
                 return;
             dibujarCasoEnImagenes()[0].Save(archivo, ImageFormat.Jpeg);
-            DibujarYGraficarGrafo(casoActivo.Grafo, panReprod, panGraficoVelPres, false);
             MessageBox.Show(Resource1.ResourceManager.GetString("msgImagenGuardada", cultureInfo), "e-graphing");
+            RedibujarCasoActivo();
         }
 
         private void tsExportarImagenPantallaCompleta_Click(object sender, EventArgs e)
@@ -282,6 +282,7 @@ namespace egraphing
                 return;
             img.Save(archivo, ImageFormat.Jpeg);
             MessageBox.Show(Resource1.ResourceManager.GetString("msgImagenGuardada", cultureInfo), "e-graphing");
+            RedibujarCasoActivo();
         }
 
         /// <summary>
@@ -327,6 +328,7 @@ namespace egraphing
                 return;
             exportarTablaCSV(dialog.FileName);
             MessageBox.Show(Resource1.ResourceManager.GetString("msgExportacionTerminada", cultureInfo), "e-graphing");
+            RedibujarCasoActivo();
         }
 
         #endregion
@@ -402,6 +404,7 @@ namespace egraphing
             if (dialog.ShowDialog() != DialogResult.OK || dialog.FileName.Length == 0)
                 return;
             exportarPuntosCSV(dialog.FileName);
+            RedibujarCasoActivo();
         }
 
         private void tsDEV_MostrarVariables_Click(object sender, EventArgs e)

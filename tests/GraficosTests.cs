@@ -1,0 +1,65 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using egraphing.src;
+using Xunit;
+
+namespace egraphing.Tests
+{
+    public class GraficosTests
+    {
+        [Fact]
+        public void ElMaximoApiladoSumaLasFasesDeCadaNumero()
+        {
+            Grafo grafo = Privado.CasoProcesado(Privado.CasoEjemplo).Grafo;
+            // Phase 1 stacks the physical stroke (1000), the aerial moves (2000 + 1000) and the
+            // peripheral one (300); phase 2 is the last stroke alone (1300).
+            Assert.Equal(4300, Graficador.calcularValorMaximoFasesApiladas(enTipoDato.HILO, grafo));
+            Assert.Equal(70, Graficador.calcularValorMaximoFasesApiladas(enTipoDato.TIEMPO, grafo));
+        }
+
+        [Fact]
+        public void LaTortaRepartePorTipoDeTrazo()
+        {
+            Grafo grafo = Privado.CasoProcesado(Privado.CasoEjemplo).Grafo;
+            Assert.Equal(new double[] { 2300, 3000, 300 }, (double[])Privado.Llamar(typeof(Graficador), "valoresTorta", grafo, enTipoDato.HILO));
+            Assert.Equal(new double[] { 40, 30, 10 }, (double[])Privado.Llamar(typeof(Graficador), "valoresTorta", grafo, enTipoDato.TIEMPO));
+        }
+
+        [Fact]
+        public void LaExportacionDeLaComparacionTieneLasCifrasDeCadaCaso()
+        {
+            var ventana = new frmComparacion(Privado.CasoProcesado(Privado.CasoEjemplo));
+            Privado.Llamar(ventana, "AgregarCasoAComparacion", Privado.CasoProcesado(Privado.CasoEjemplo.Replace(";400;0;", ";800;0;")));
+            string archivo = Path.Combine(Path.GetTempPath(), "comparados.csv");
+            Privado.Llamar(ventana, "exportarComparados", archivo);
+
+            string[] lineas = File.ReadAllLines(archivo);
+            Assert.Equal("Dato;Caso 1;Caso 2", lineas[0]);
+            Assert.Equal("Longitud total de hilo - Total general;" + Formato.distanciaParaMostrar(5600) + ";" + Formato.distanciaParaMostrar(5600) + ";",
+                lineas.Single(l => l.StartsWith("Longitud total de hilo - Total general")));
+            Assert.Equal("Presión - Punto máximo;400;800;", lineas.Single(l => l.StartsWith("Presión - Punto máximo")));
+        }
+
+        [Fact]
+        public void LaCurvaEnElTiempoPintaDondeDicenLosDatos()
+        {
+            Caso caso = Privado.CasoProcesado(Privado.CasoEjemplo);
+            var panel = new Panel { Size = new Size(91, 101) };
+            var imagen = new Bitmap(91, 101);
+            using (Graphics g = Graphics.FromImage(imagen))
+            {
+                g.Clear(Color.White);
+                Graficador.GraficarPorTiempo(panel, g, caso, enTipoDato.PRESION, 400, 90, false);
+            }
+            Func<int, int, bool> pintado = (x, y) => imagen.GetPixel(x, y).ToArgb() != Color.White.ToArgb();
+            // Pressure 400 (the top) from 70 ms on, 0 (the bottom) between 30 and 60 ms.
+            Assert.True(pintado(80, 1));
+            Assert.True(pintado(45, 100));
+            Assert.False(pintado(45, 1));
+            Assert.False(pintado(80, 100));
+        }
+    }
+}
