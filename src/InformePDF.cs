@@ -303,6 +303,7 @@ namespace egraphing
             // Closing the document writes the final PDF structure to the stream.
             doc.Close();
             writer.Close();
+            fs.Close();
         }
         /// <summary>
         /// Fits an image into the left half of the page. If it is wider than half the page, it is
