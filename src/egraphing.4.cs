@@ -142,11 +142,12 @@ namespace egraphing
 
         private void egraphing_Resize(object sender, EventArgs e)
         {
-            if (enCaptura || this.WindowState == FormWindowState.Minimized)
+            if (enCaptura || !this.Visible || this.WindowState == FormWindowState.Minimized)
                 return;
             cambioTamaño = true;
-            // Maximizing and restoring raise no ResizeEnd, so the layout is redone here.
-            if (this.WindowState == FormWindowState.Maximized || maximizado)
+            // Maximizing and restoring raise no ResizeEnd, nor does a resize that the window
+            // manager makes without the program seeing the mouse, so the layout is redone here.
+            if (this.WindowState == FormWindowState.Maximized || maximizado || Control.MouseButtons == MouseButtons.None)
                 egraphing_ResizeEnd(sender, e);
             maximizado = (this.WindowState == FormWindowState.Maximized);
         }
