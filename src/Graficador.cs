@@ -17,14 +17,10 @@ namespace egraphing.src
         private const int ALTO_TEXTO = 12;
 
         /// <summary>
-        /// El trazo completo del caso ajustado al pánel, cada segmento con el color de su tipo de
-        /// trazo; superpuesto usa los colores del caso dibujado sobre otro.
+        /// Rectángulo que encierra todos los puntos del grafo, en unidades de tableta.
         /// </summary>
-        public static void DibujarGrafo(Panel panel, Graphics g, Caso caso, bool superpuesto)
+        internal static RectangleF rectanguloEnvolvente(Grafo grafo)
         {
-            Grafo grafo = caso.Grafo;
-            if (grafo.CantPuntos < 2)
-                return;
             int minX = int.MaxValue, minY = int.MaxValue, maxX = int.MinValue, maxY = int.MinValue;
             for (int i = 0; i < grafo.CantPuntos; i++)
             {
@@ -33,8 +29,21 @@ namespace egraphing.src
                 maxX = Math.Max(maxX, grafo.Puntos[i].X);
                 maxY = Math.Max(maxY, grafo.Puntos[i].Y);
             }
-            float escala = Math.Min((panel.ClientSize.Width - 2 * MARGEN) / (float)Math.Max(1, maxX - minX),
-                                    (panel.ClientSize.Height - 2 * MARGEN) / (float)Math.Max(1, maxY - minY));
+            return RectangleF.FromLTRB(minX, minY, maxX, maxY);
+        }
+
+        /// <summary>
+        /// El trazo completo del caso ajustado al pánel, cada segmento con el color de su tipo de
+        /// trazo; superpuesto usa los colores del caso dibujado sobre otro.
+        /// </summary>
+        public static void DibujarGrafo(Panel panel, Graphics g, Caso caso, bool superpuesto)
+        {
+            Grafo grafo = caso.Grafo;
+            if (grafo.CantPuntos < 2)
+                return;
+            RectangleF marco = rectanguloEnvolvente(grafo);
+            float escala = Math.Min((panel.ClientSize.Width - 2 * MARGEN) / Math.Max(1, marco.Width),
+                                    (panel.ClientSize.Height - 2 * MARGEN) / Math.Max(1, marco.Height));
             g.SmoothingMode = SmoothingMode.AntiAlias;
             using (Pen lapiz = new Pen(Color.Black, 1))
             {
@@ -47,8 +56,8 @@ namespace egraphing.src
                         lapiz.Color = Colores.ColorPara(superpuesto ? Colores.Para.TRAZO_PERIFERICO_SUPERPUESTO : Colores.Para.TRAZO_PERIFERICO);
                     else
                         lapiz.Color = Colores.ColorPara(superpuesto ? Colores.Para.TRAZO_AEREO_SUPERPUESTO : Colores.Para.TRAZO_AEREO);
-                    g.DrawLine(lapiz, MARGEN + (desde.X - minX) * escala, MARGEN + (desde.Y - minY) * escala,
-                                      MARGEN + (hasta.X - minX) * escala, MARGEN + (hasta.Y - minY) * escala);
+                    g.DrawLine(lapiz, MARGEN + (desde.X - marco.X) * escala, MARGEN + (desde.Y - marco.Y) * escala,
+                                      MARGEN + (hasta.X - marco.X) * escala, MARGEN + (hasta.Y - marco.Y) * escala);
                 }
             }
         }

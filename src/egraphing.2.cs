@@ -498,12 +498,7 @@ namespace egraphing
                 MessageBox.Show(Resource1.ResourceManager.GetString("msgDebeCompletarDescripcionCaso", cultureInfo), "e-graphing", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            SaveFileDialog guardar = new SaveFileDialog();
-            guardar.InitialDirectory = "c:/";
-            guardar.OverwritePrompt = true;
-            guardar.FileName = Global.GenerarNombreArchivo(casoActivo.Nombre, casoActivo.DescripcionCaso);
-            guardar.DefaultExt = Tableta.getFileExtensionPorTablet();
-            guardar.Filter = "e-graphing PLUS file type | *" + guardar.DefaultExt;
+            SaveFileDialog guardar = dialogoGuardarCaso(casoActivo);
             if (guardar.ShowDialog() == DialogResult.Cancel)
                 return;
             if (guardar.FileName.Length > 0)
@@ -518,6 +513,20 @@ namespace egraphing
                     Log.escribir(Log.enTipo.ERR, Log.enProceso.ARC, "Guardar: " + error, this.contextoParaLog());
                 }
             }
+        }
+
+        /// <summary>
+        /// Diálogo para guardar un caso, con el nombre sugerido y el tipo de archivo de la tableta.
+        /// </summary>
+        private SaveFileDialog dialogoGuardarCaso(Caso caso)
+        {
+            SaveFileDialog guardar = new SaveFileDialog();
+            guardar.InitialDirectory = "c:/";
+            guardar.OverwritePrompt = true;
+            guardar.FileName = Global.GenerarNombreArchivo(caso.Nombre, caso.DescripcionCaso);
+            guardar.DefaultExt = Tableta.getFileExtensionPorTablet();
+            guardar.Filter = "e-graphing PLUS file type | *" + guardar.DefaultExt;
+            return guardar;
         }
 
         /// <summary>

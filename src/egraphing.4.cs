@@ -326,12 +326,7 @@ namespace egraphing
             }
             ActualizarDatosCasoActivo();
             Caso recorte = new Caso((Caso)casoActivo.Clone(), Convert.ToInt64(lblOrdenInicioRecorte.Text), Convert.ToInt64(lblOrdenFinRecorte.Text), casoActivo);
-            SaveFileDialog guardar = new SaveFileDialog();
-            guardar.InitialDirectory = "c:/";
-            guardar.OverwritePrompt = true;
-            guardar.FileName = Global.GenerarNombreArchivo(recorte.Nombre, recorte.DescripcionCaso);
-            guardar.DefaultExt = Tableta.getFileExtensionPorTablet();
-            guardar.Filter = "e-graphing PLUS file type | *" + guardar.DefaultExt;
+            SaveFileDialog guardar = dialogoGuardarCaso(recorte);
             if (guardar.ShowDialog() != DialogResult.OK || guardar.FileName.Length == 0)
                 return;
             string error = recorte.guardarArchivo(guardar.FileName);

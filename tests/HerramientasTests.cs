@@ -31,7 +31,7 @@ namespace egraphing.Tests
         public void ElAreaEncierraElTrazoYSeDivideEnPartesIguales()
         {
             Grafo grafo = Privado.CasoProcesado(Privado.CasoEjemplo).Grafo;
-            var rect = (RectangleF)Privado.Llamar(Ventana, "rectanguloEnvolvente", grafo);
+            var rect = (RectangleF)Privado.Llamar(typeof(Graficador), "rectanguloEnvolvente", grafo);
             Assert.Equal(new RectangleF(0, 0, 1500, 4800), rect);
 
             var tercios = (RectangleF[])Privado.Llamar(Ventana, "dividirRectangulo", rect, 2);
