@@ -135,7 +135,6 @@ namespace egraphing
                 return;
             SalirDelZoom();
             util = enUtilidades.NINGUNA;
-            casoActivo.ProcesarTrazosGrafo();
             this.MostrarDatosCasoActivo();
             this.DibujarYGraficarGrafo(casoActivo.Grafo, this.panReprod, this.panGraficoVelPres, false);
         }
