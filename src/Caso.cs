@@ -149,6 +149,9 @@ namespace egraphing.src
                 posNuevaGrafica++;
             }
             grPaciente.CantPuntos = (int) posNuevaGrafica;
+            // The first point has no segment before it inside the crop, as a file's first point.
+            grPaciente.Puntos[0].Hilo = 0;
+            grPaciente.Puntos[0].Velocidad = 0;
             this.grafo = grPaciente;
             // Phases and totals must be rebuilt for the new point set.
             this.ProcesarTrazosGrafo();
@@ -449,7 +452,7 @@ namespace egraphing.src
                         // obviar la fase final en el aire si no se registra el aereo final
                         if (this.grafo.Puntos[iAux].Presion == 0 && !this.aereoFinal)
                         {
-                            this.grafo.CantPuntos = this.grafo.Fases[iTrazo].NumPuntoFin;
+                            this.grafo.CantPuntos = this.grafo.Fases[iTrazo - 1].NumPuntoFin;
                             break;
                         }
                         

@@ -55,8 +55,8 @@ namespace egraphing
         {
             // Pending paints (a panel just shown, a dialog just closed) would erase the drawing.
             Application.DoEvents();
-            panelTrazo.Refresh();
-            panelGrafico.Refresh();
+            // A whole drawing starts the playback over, and a paused playback would draw nothing.
+            btnAN_Limpiar_Click(null, null);
             escalaHoriz = (float)(panelGrafico.Width / (double)grafo.Informacion.duracionTotal);
             escalaPresion = (float)(panelGrafico.Height / (double)Tableta.MaxPresion);
             escalaVert = (float)((panelGrafico.Height - 4) / grafo.Informacion.velocidadMaxima);

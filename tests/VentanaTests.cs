@@ -31,14 +31,18 @@ namespace egraphing.Tests
             var ventana = Privado.Ventana();
             Caso caso = new Caso();
             Assert.True(caso.ImportarWG3(Privado.ArchivoTemporal(
-                "Luis Paz;B-7;20230102;19900101;33;Texto del informe\n0;0;100;0;0\n0;300;100;0;10\n0;600;0;0;20\n400;600;0;0;30\n400;900;200;0;40\n", ".WG3")));
+                "Luis Paz;B-7;20230102;19900101;33;Texto del informe\n0;0;100;0;0\n0;300;100;0;10\n0;600;0;0;20\n400;600;0;0;30\n" +
+                "400;900;200;0;40\n400;1200;200;0;50\n400;1500;0;0;60\n400;1800;0;0;70\n", ".WG3")));
             Privado.Asignar(ventana, "casoActivo", caso);
             Privado.Llamar(ventana, "MostrarCasoNuevo");
 
             Assert.Equal("Luis Paz", Privado.Campo<TextBox>(ventana, "txtCA_Nombre").Text);
             Assert.Equal("Texto del informe", Privado.Campo<TextBox>(ventana, "txtCA_Informe").Text);
-            Assert.Equal(new[] { enTipoTrazo.FISICO, enTipoTrazo.AEREO }, new[] { caso.Grafo.Fases[0].Tipo, caso.Grafo.Fases[1].Tipo });
-            Assert.Equal(2, Privado.Campo<ListView>(ventana, "lvFases").Items.Count);
+            // The final in-air run is left out.
+            Assert.Equal(new[] { enTipoTrazo.FISICO, enTipoTrazo.AEREO, enTipoTrazo.FISICO }, caso.Grafo.Fases.Take(caso.Grafo.CantFases).Select(f => f.Tipo).ToArray());
+            Assert.Equal(6, caso.Grafo.CantPuntos);
+            Assert.Equal(50, caso.Grafo.Informacion.duracionTotal);
+            Assert.Equal(3, Privado.Campo<ListView>(ventana, "lvFases").Items.Count);
         }
 
         [Theory]
@@ -67,6 +71,9 @@ namespace egraphing.Tests
             Assert.Equal(enTipoTrazo.FISICO, leido.Grafo.Fases[0].Tipo);
             Assert.Equal(enTipoTrazo.AEREO, leido.Grafo.Fases[1].Tipo);
             Assert.Equal(3000, leido.Grafo.Informacion.longitudTotalHilosAereos);
+            // The crop as it is built has the phases of its file read back.
+            Func<Caso, object> fases = c => string.Join(" ", c.Grafo.Fases.Take(c.Grafo.CantFases).Select(f => f.Tipo + ":" + f.LongitudHiloTotal + ":" + f.VelocidadPromedio));
+            Assert.Equal(fases(leido), fases(recorte));
             Assert.Equal(20, original.Grafo.Puntos[2].Tiempo);
         }
     }
