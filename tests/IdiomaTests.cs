@@ -1,6 +1,9 @@
+using System;
 using System.Configuration;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using egraphing.src;
@@ -41,6 +44,41 @@ namespace egraphing.Tests
                 Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
             }
+        }
+
+        /// <summary>
+        /// A new start behind the key check, on the program's own settings: the tests' executable
+        /// in a process of its own writes the text of Abrir, then chooses the given language.
+        /// </summary>
+        static class Arranque
+        {
+            [STAThread]
+            static void Main(string[] argumentos)
+            {
+                var ventana = Privado.Ventana();
+                Console.OutputEncoding = new UTF8Encoding(false);
+                Console.Write(Privado.Campo<ToolStrip>(ventana, "tsMenu").Items["tsAbrir"].Text);
+                if (argumentos.Length > 0)
+                    Privado.Llamar(ventana, "cambiarIdioma", argumentos[0]);
+            }
+        }
+
+        [Fact]
+        public void ElIdiomaElegidoSigueAlVolverAEmpezar()
+        {
+            Func<string, string> empezar = idioma =>
+            {
+                var inicio = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "egraphing.Tests.exe") + "\" " + idioma) { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
+                using (Process proceso = Process.Start(inicio))
+                {
+                    string abrir = proceso.StandardOutput.ReadToEnd();
+                    proceso.WaitForExit();
+                    return abrir;
+                }
+            };
+            empezar("ru");
+            Assert.Equal("Открыть", empezar("es"));
+            Assert.Equal("Abrir", empezar(""));
         }
 
         [Fact]
