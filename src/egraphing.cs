@@ -469,6 +469,8 @@ namespace egraphing
                     }
 
                     textoBaseDescripcionCapturaMultiple = frmdatos.DescripcionCaso;
+                    // Each series numbers its captures from 1.
+                    contadorCapturaMultiple = 0;
                     this.casoActivo = new Caso();
                     this.casoActivo.Nombre = frmdatos.Nombre;
                     // The description stays empty in the case itself; the text entered is kept in
@@ -585,6 +587,11 @@ namespace egraphing
                 Size sz = new Size(((int)(Tableta.AnchoHIMMETRIC / (float)2540 * 96)), ((int)(Tableta.AltoHIMMETRIC / (float)2540 * 96)));
                 this.ClientSize = sz;
                 this.ResumeLayout();
+                // The ink's Graphics keeps the size the panel had when it was made, before the
+                // panel took its capture size.
+                graphPanelEscrit.Dispose();
+                graphPanelEscrit = panEscritura.CreateGraphics();
+                graphPanelEscrit.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
                 // The point count is reset only after the screen has been set up, so an early
                 // return on a device error leaves the previous buffer untouched.
