@@ -1235,82 +1235,75 @@ namespace egraphing.src
                 dialog.FileName = DateTime.Now.ToString("yyyy-MM-dd--hh-mm-ss") + "--" + this.listaCasos.Count.ToString() + "-casos.csv";
                 DialogResult dr = dialog.ShowDialog();
 
-                // A cancelled dialog writes nothing.
+                // A cancelled dialog writes nothing. Encoding.UTF8 makes the writer emit a
+                // byte-order mark before the accented row labels.
                 if (dialog.FileName.Length > 0 && dr == DialogResult.OK)
                 {
-                    this.exportarComparados(dialog.FileName);
+                    StreamWriter arch = new StreamWriter(dialog.FileName, false, System.Text.Encoding.UTF8);
+
+                    string titulos = "";
+                    // Header labels are 1-based ("Caso 1" ... "Caso N") and follow the current
+                    // list order, not the case ids.
+                    for (int i = 1; i <= this.listaCasos.Count; i++)
+                    {
+                        titulos += ";Caso " + i.ToString();
+                    }
+                    arch.WriteLine("Dato" + titulos);
+
+                    string lhf = "", lht = "", lhp = "", lhTotal = "";
+                    string vh = "", vha = "", vhp = "", vhTotal = "", vhMax = "";
+                    string tf = "", tt = "", tp = "", tTotal = "";
+                    string pf = "", pMax = "" ;
+
+                    for (int i = 0; i < this.listaCasos.Count; i++)
+                    {
+                        lhf += Formato.distanciaParaMostrar(this.listaCasos[i].Grafo.Informacion.longitudTotalHilosFisicos) + ";";
+                        lht += Formato.distanciaParaMostrar(this.listaCasos[i].Grafo.Informacion.longitudTotalHilosAereos) + ";";
+                        lhp += Formato.distanciaParaMostrar(this.listaCasos[i].Grafo.Informacion.longitudTotalHilosPerifericos) + ";";
+                        // The total general length is the sum of the three kinds. For example, 10
+                        // + 4 + 2 gives 16 in the units Formato displays.
+                        double tmpLongTotalHilos = this.listaCasos[i].Grafo.Informacion.longitudTotalHilosFisicos + this.listaCasos[i].Grafo.Informacion.longitudTotalHilosAereos + this.listaCasos[i].Grafo.Informacion.longitudTotalHilosPerifericos;
+                        lhTotal += Formato.distanciaParaMostrar(tmpLongTotalHilos) + ";";
+
+                        vh += Formato.velocidadParaMostrar(this.listaCasos[i].Grafo.Informacion.velocidadPromedioHilosFisicos) + ";";
+                        vha += Formato.velocidadParaMostrar(this.listaCasos[i].Grafo.Informacion.velocidadPromedioHilosAereos) + ";";
+                        vhp += Formato.velocidadParaMostrar(this.listaCasos[i].Grafo.Informacion.velocidadPromedioHilosPerifericos) + ";";
+                        vhTotal += Formato.velocidadParaMostrar(this.listaCasos[i].Grafo.Informacion.velocidadPromedioTotal) + ";";
+                        vhMax += Formato.velocidadParaMostrar(this.listaCasos[i].Grafo.Informacion.velocidadMaxima) + ";";
+
+                        tf += Formato.tiempoParaMostrar(this.listaCasos[i].Grafo.Informacion.duracionTotalHilosFisicos) + ";";
+                        tt += Formato.tiempoParaMostrar(this.listaCasos[i].Grafo.Informacion.duracionTotalHilosAereos) + ";";
+                        tp += Formato.tiempoParaMostrar(this.listaCasos[i].Grafo.Informacion.duracionTotalHilosPerifericos) + ";";
+                        tTotal += Formato.tiempoParaMostrar(this.listaCasos[i].Grafo.Informacion.duracionTotal) + ";";
+
+                        pf += Formato.presionParaMostrar(this.listaCasos[i].Grafo.Informacion.presionPromedioHilosFisicos) + ";";
+                        pMax += Formato.presionParaMostrar(this.listaCasos[i].Grafo.Informacion.presionMaxima) + ";";
+                    }
+
+                    arch.WriteLine("Longitud total de hilo - Fases físicas;" + lhf);
+                    arch.WriteLine("Longitud total de hilo - Fases aéreas;" + lht);
+                    arch.WriteLine("Longitud total de hilo - Fases periféricas;" + lhp);
+                    arch.WriteLine("Longitud total de hilo - Total general;" + lhTotal);
+
+                    arch.WriteLine("Índice de velocidad - Fases físicas;" + vh);
+                    arch.WriteLine("Índice de velocidad - Fases aéreas;" + vha);
+                    arch.WriteLine("Índice de velocidad - Fases periféricas;" + vhp);
+                    arch.WriteLine("Índice de velocidad - Promedio general;" + vhTotal);
+                    arch.WriteLine("Índice de velocidad - Punto máximo;" + vhMax);
+
+                    arch.WriteLine("Tiempo total - Fases físicas;" + tf);
+                    arch.WriteLine("Tiempo total - Fases aéreas;" + tt);
+                    arch.WriteLine("Tiempo total - Fases periféricas;" + tp);
+                    arch.WriteLine("Tiempo total - Total general;" + tTotal);
+
+                    arch.WriteLine("Presión - Fases físicas;" + pf);
+                    arch.WriteLine("Presión - Punto máximo;" + pMax);
+
+                    arch.Close();
 
                     MessageBox.Show(Resource1.ResourceManager.GetString("msgExportacionTerminada", cultureInfo), "e-graphing");
                 }
             }
-        }
-
-        /// <summary>
-        /// Encoding.UTF8 makes the writer emit a byte-order mark before the accented row labels.
-        /// </summary>
-        private void exportarComparados(string archivo)
-        {
-            StreamWriter arch = new StreamWriter(archivo, false, System.Text.Encoding.UTF8);
-
-            string titulos = "";
-            // Header labels are 1-based ("Caso 1" ... "Caso N") and follow the current
-            // list order, not the case ids.
-            for (int i = 1; i <= this.listaCasos.Count; i++)
-            {
-                titulos += ";Caso " + i.ToString();
-            }
-            arch.WriteLine("Dato" + titulos);
-
-            string lhf = "", lht = "", lhp = "", lhTotal = "";
-            string vh = "", vha = "", vhp = "", vhTotal = "", vhMax = "";
-            string tf = "", tt = "", tp = "", tTotal = "";
-            string pf = "", pMax = "" ;
-
-            for (int i = 0; i < this.listaCasos.Count; i++)
-            {
-                lhf += Formato.distanciaParaMostrar(this.listaCasos[i].Grafo.Informacion.longitudTotalHilosFisicos) + ";";
-                lht += Formato.distanciaParaMostrar(this.listaCasos[i].Grafo.Informacion.longitudTotalHilosAereos) + ";";
-                lhp += Formato.distanciaParaMostrar(this.listaCasos[i].Grafo.Informacion.longitudTotalHilosPerifericos) + ";";
-                // The total general length is the sum of the three kinds. For example, 10
-                // + 4 + 2 gives 16 in the units Formato displays.
-                double tmpLongTotalHilos = this.listaCasos[i].Grafo.Informacion.longitudTotalHilosFisicos + this.listaCasos[i].Grafo.Informacion.longitudTotalHilosAereos + this.listaCasos[i].Grafo.Informacion.longitudTotalHilosPerifericos;
-                lhTotal += Formato.distanciaParaMostrar(tmpLongTotalHilos) + ";";
-
-                vh += Formato.velocidadParaMostrar(this.listaCasos[i].Grafo.Informacion.velocidadPromedioHilosFisicos) + ";";
-                vha += Formato.velocidadParaMostrar(this.listaCasos[i].Grafo.Informacion.velocidadPromedioHilosAereos) + ";";
-                vhp += Formato.velocidadParaMostrar(this.listaCasos[i].Grafo.Informacion.velocidadPromedioHilosPerifericos) + ";";
-                vhTotal += Formato.velocidadParaMostrar(this.listaCasos[i].Grafo.Informacion.velocidadPromedioTotal) + ";";
-                vhMax += Formato.velocidadParaMostrar(this.listaCasos[i].Grafo.Informacion.velocidadMaxima) + ";";
-
-                tf += Formato.tiempoParaMostrar(this.listaCasos[i].Grafo.Informacion.duracionTotalHilosFisicos) + ";";
-                tt += Formato.tiempoParaMostrar(this.listaCasos[i].Grafo.Informacion.duracionTotalHilosAereos) + ";";
-                tp += Formato.tiempoParaMostrar(this.listaCasos[i].Grafo.Informacion.duracionTotalHilosPerifericos) + ";";
-                tTotal += Formato.tiempoParaMostrar(this.listaCasos[i].Grafo.Informacion.duracionTotal) + ";";
-
-                pf += Formato.presionParaMostrar(this.listaCasos[i].Grafo.Informacion.presionPromedioHilosFisicos) + ";";
-                pMax += Formato.presionParaMostrar(this.listaCasos[i].Grafo.Informacion.presionMaxima) + ";";
-            }
-
-            arch.WriteLine("Longitud total de hilo - Fases físicas;" + lhf);
-            arch.WriteLine("Longitud total de hilo - Fases aéreas;" + lht);
-            arch.WriteLine("Longitud total de hilo - Fases periféricas;" + lhp);
-            arch.WriteLine("Longitud total de hilo - Total general;" + lhTotal);
-
-            arch.WriteLine("Índice de velocidad - Fases físicas;" + vh);
-            arch.WriteLine("Índice de velocidad - Fases aéreas;" + vha);
-            arch.WriteLine("Índice de velocidad - Fases periféricas;" + vhp);
-            arch.WriteLine("Índice de velocidad - Promedio general;" + vhTotal);
-            arch.WriteLine("Índice de velocidad - Punto máximo;" + vhMax);
-
-            arch.WriteLine("Tiempo total - Fases físicas;" + tf);
-            arch.WriteLine("Tiempo total - Fases aéreas;" + tt);
-            arch.WriteLine("Tiempo total - Fases periféricas;" + tp);
-            arch.WriteLine("Tiempo total - Total general;" + tTotal);
-
-            arch.WriteLine("Presión - Fases físicas;" + pf);
-            arch.WriteLine("Presión - Punto máximo;" + pMax);
-
-            arch.Close();
         }
     }
 }

@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using egraphing.src;
 using iTextSharp.text.pdf;
 using Xunit;
@@ -25,10 +26,12 @@ namespace egraphing.Tests
             string cabecera = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "pdf_header.jpg");
             if (!File.Exists(cabecera))
                 File.Copy(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "pdf_header.jpg"), cabecera);
-            // The test host does not read the program's configuration, which points the signature
-            // font at this machine's DejaVu Sans.
+            // The test host does not read the program's configuration; the signature takes the
+            // font that it ships.
+            string fuente = XDocument.Load(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "egraphing.exe.config"))
+                .Descendants("setting").Single(s => (string)s.Attribute("name") == "rutaFuenteFirma").Value;
             var ajustes = (System.Configuration.SettingsBase)typeof(Caso).Assembly.GetType("egraphing.src.Settings1").GetProperty("Default").GetValue(null);
-            ajustes["rutaFuenteFirma"] = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
+            ajustes["rutaFuenteFirma"] = fuente;
             var ventana = VentanaConCaso();
             string archivo = Path.Combine(Path.GetTempPath(), "informe.pdf");
             Privado.Llamar(ventana, "generarInformePDF", archivo);
@@ -39,6 +42,9 @@ namespace egraphing.Tests
             Assert.Contains("Nombre: Ana Gomez", texto);
             Assert.Contains("(" + Formato.distanciaParaMostrar(2300) + ")", texto);
             Assert.Contains("(" + Formato.distanciaParaMostrar(3000) + ")", texto);
+            // The signature line, at 12 points from x 350, ends inside the page.
+            float anchoFirma = BaseFont.CreateFont(fuente, BaseFont.CP1252, BaseFont.NOT_EMBEDDED).GetWidthPoint("Firma y sello del Profesional interviniente", 12);
+            Assert.True(350 + anchoFirma < lector.GetPageSize(1).Width);
         }
 
         [Fact]

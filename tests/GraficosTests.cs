@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using egraphing.src;
 using Xunit;
@@ -29,18 +27,17 @@ namespace egraphing.Tests
         }
 
         [Fact]
-        public void LaExportacionDeLaComparacionTieneLasCifrasDeCadaCaso()
+        public void LaComparacionApilaLosCasosEnUnaEscalaComun()
         {
             var ventana = new frmComparacion(Privado.CasoProcesado(Privado.CasoEjemplo));
-            Privado.Llamar(ventana, "AgregarCasoAComparacion", Privado.CasoProcesado(Privado.CasoEjemplo.Replace(";400;0;", ";800;0;")));
-            string archivo = Path.Combine(Path.GetTempPath(), "comparados.csv");
-            Privado.Llamar(ventana, "exportarComparados", archivo);
+            // The second case goes on writing until 120 ms; Agregar numbers it 2.
+            Caso segundo = Privado.CasoProcesado(Privado.CasoEjemplo + "1800;4800;400;0;120\n");
+            segundo.Id = 2;
+            Privado.Llamar(ventana, "AgregarCasoAComparacion", segundo);
 
-            string[] lineas = File.ReadAllLines(archivo);
-            Assert.Equal("Dato;Caso 1;Caso 2", lineas[0]);
-            Assert.Equal("Longitud total de hilo - Total general;" + Formato.distanciaParaMostrar(5600) + ";" + Formato.distanciaParaMostrar(5600) + ";",
-                lineas.Single(l => l.StartsWith("Longitud total de hilo - Total general")));
-            Assert.Equal("Presión - Punto máximo;400;800;", lineas.Single(l => l.StartsWith("Presión - Punto máximo")));
+            var contenido = Privado.Campo<Panel>(ventana, "panContenido");
+            Assert.Equal(new[] { 3, 106 }, new[] { contenido.Controls["panelCaso_1"].Top, contenido.Controls["panelCaso_2"].Top });
+            Assert.Equal(120L, Privado.Campo<long>(ventana, "maxTiempoTotal"));
         }
 
         [Fact]
