@@ -116,7 +116,7 @@ namespace egraphing
             casoActivo = new Caso();
             if (casoActivo.ImportarWG3(file.FileName))
             {
-                casoActivo.NombreArchivo = file.FileName;
+                casoActivo.Archivo = file.FileName;
                 this.MostrarCasoNuevo();
             }
             else
