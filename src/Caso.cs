@@ -143,7 +143,9 @@ namespace egraphing.src
             Int64 tiempoReferencia = origen.Grafo.Puntos[posInicioRec].Tiempo;
             for (Int64 i = posInicioRec; i <= posFin; i++)
             {
-                grPaciente.Puntos[posNuevaGrafica] = origen.Grafo.Puntos[i];
+                // Each point is cloned before its time is rebased, so the source case keeps its
+                // own points as they were.
+                grPaciente.Puntos[posNuevaGrafica] = (Punto)origen.Grafo.Puntos[i].Clone();
                 grPaciente.Puntos[posNuevaGrafica].Tiempo = origen.Grafo.Puntos[i].Tiempo - tiempoReferencia;
 
                 posNuevaGrafica++;
@@ -165,6 +167,10 @@ namespace egraphing.src
         public void Recortar(Int64 posInicioRec, Int64 posFin)
         {
             this.descripcionCaso += " - RECORTE " + posInicioRec.ToString() + "-" + posFin.ToString();
+            // As in the crop constructor, both in-air parts are kept, and the flags match the
+            // markers.
+            this.aereoInicial = true;
+            this.aereoFinal = true;
             if (this.extraData != "")
             {
                 this.extraData += "|";
@@ -208,9 +214,9 @@ namespace egraphing.src
 			Int64 tiempoAnt = 0;
 			Int64 tiempoBase = 0;
 			int maxReal = 0;
+			StreamReader fileReader = null;
 			try
 			{
-				StreamReader fileReader;
 				fileReader = new StreamReader(archivo);
 			
                 //первая строчка от пациента до modelotablet
@@ -258,13 +264,14 @@ namespace egraphing.src
                         // leo todo hasta }}
                         linea = fileReader.ReadLine();
                         // Reads until "}}" or end of file; every report line gets a newline
-                        // appended.
+                        // appended, and the last one, which the writer puts before "}}", is
+                        // dropped.
                         while (linea != null && linea != "}}")
                         {
                             textoInforme = textoInforme + linea + Environment.NewLine;
                             linea = fileReader.ReadLine();
                         }
-                        this.TextoInforme = textoInforme;
+                        this.TextoInforme = textoInforme.Length > 0 ? textoInforme.Substring(0, textoInforme.Length - Environment.NewLine.Length) : textoInforme;
                     }
                     else
                     {
@@ -320,6 +327,11 @@ namespace egraphing.src
 			catch (Exception e)
 			{
                 return false;
+			}
+			finally
+			{
+				if (fileReader != null)
+					fileReader.Close();
 			}
 		}
 
@@ -567,6 +579,7 @@ namespace egraphing.src
         /// </summary>
         public bool ImportarWG3(String archivo)
         {
+            StreamReader fileReader = null;
             try
             {
                 string linea;
@@ -578,7 +591,6 @@ namespace egraphing.src
                 bool viene;
                 Int64 tiempo;
 
-                StreamReader fileReader;
                 fileReader = new StreamReader(archivo);
                 // first line from paciente to modelotablet
                 linea = fileReader.ReadLine();	
@@ -629,6 +641,11 @@ namespace egraphing.src
             {
                 return false;
             }
+            finally
+            {
+                if (fileReader != null)
+                    fileReader.Close();
+            }
         }
 
         /// <summary>
@@ -638,9 +655,9 @@ namespace egraphing.src
         /// </summary>
         public String guardarArchivo( String nombreArchivo )
 		{
+            StreamWriter sw = null;
 			try 
 			{
-                StreamWriter sw;
                 sw = new StreamWriter(nombreArchivo );
 				sw.WriteLine( this.nombre + ";" + 
 					  this.nroInstitucion + ";" + 
@@ -650,7 +667,7 @@ namespace egraphing.src
 					  ";" +
 					  this.descripcionCaso + ";" +
                       1024.ToString() + // pago el máximo de pression, que se trabaja con el updown graphic
-                      (this.extraData != "" ? ";" + extraData : "") + Environment.NewLine + "{{" + Environment.NewLine + this.textoInforme.Replace(";", ",") + Environment.NewLine + "}}"); 
+                      (this.extraData != "" ? ";" + extraData : "") + Environment.NewLine + "{{" + Environment.NewLine + (this.textoInforme ?? "").Replace(";", ",") + Environment.NewLine + "}}"); 
 
 				for( int i = 0; i < this.Grafo.CantPuntos; i++ )
 				{
@@ -668,6 +685,11 @@ namespace egraphing.src
 			catch(Exception e)
 			{
 				return e.Message;
+			}
+			finally
+			{
+				if (sw != null)
+					sw.Close();
 			}
 		}
 

@@ -324,7 +324,7 @@ namespace egraphing
                 return;
             }
             ActualizarDatosCasoActivo();
-            Caso recorte = new Caso((Caso)casoActivo.Clone(), Convert.ToInt64(lblOrdenInicioRecorte.Text), Convert.ToInt64(lblOrdenFinRecorte.Text), casoActivo);
+            Caso recorte = new Caso(casoActivo, Convert.ToInt64(lblOrdenInicioRecorte.Text), Convert.ToInt64(lblOrdenFinRecorte.Text), casoActivo);
             SaveFileDialog guardar = dialogoGuardarCaso(recorte);
             if (guardar.ShowDialog() != DialogResult.OK || guardar.FileName.Length == 0)
                 return;

@@ -22,6 +22,12 @@ namespace egraphing.Tests
             Assert.Equal(10, leido.Grafo.CantPuntos);
             Punto p = leido.Grafo.Puntos[5];
             Assert.Equal(new object[] { 900, 2800, 0, true, 50L }, new object[] { p.X, p.Y, p.Presion, p.VieneDePeriferia, p.Tiempo });
+
+            // An import whose header has no report text saves too.
+            Caso importado = new Caso();
+            Assert.True(importado.ImportarWG3(Privado.ArchivoTemporal("Luis Paz;B-7;20230102;19900101;33\n0;0;100;0;0\n0;300;100;0;10\n", ".WG3")));
+            Assert.Equal("", importado.guardarArchivo(archivo));
+            Assert.True(new Caso().CargarBaseDesdeArchivo(archivo));
         }
 
         [Fact]

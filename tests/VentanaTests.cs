@@ -57,7 +57,7 @@ namespace egraphing.Tests
         public void ElRecorteGuardadoTieneSoloLosPuntosMarcadosDesdeTiempoCero()
         {
             Caso original = Privado.CasoProcesado(Privado.CasoEjemplo);
-            Caso recorte = new Caso((Caso)original.Clone(), 2, 7, original);
+            Caso recorte = new Caso(original, 2, 7, original);
             string archivo = Path.Combine(Path.GetTempPath(), "recorte.egp");
             Assert.Equal("", recorte.guardarArchivo(archivo));
 
@@ -74,7 +74,15 @@ namespace egraphing.Tests
             // The crop as it is built has the phases of its file read back.
             Func<Caso, object> fases = c => string.Join(" ", c.Grafo.Fases.Take(c.Grafo.CantFases).Select(f => f.Tipo + ":" + f.LongitudHiloTotal + ":" + f.VelocidadPromedio));
             Assert.Equal(fases(leido), fases(recorte));
-            Assert.Equal(20, original.Grafo.Puntos[2].Tiempo);
+            // The case cropped from keeps its own points.
+            Assert.Equal(new object[] { 20L, 500.0 }, new object[] { original.Grafo.Puntos[2].Tiempo, original.Grafo.Puntos[2].Hilo });
+
+            // A case read without the in-air markers keeps its last pressed point, and cropped in
+            // place it keeps the in-air run it ends with.
+            Caso sinMarcas = Privado.CasoProcesado(Privado.CasoEjemplo.Replace(";1024;AF", ";1024"));
+            Assert.Equal(10, sinMarcas.Grafo.CantPuntos);
+            sinMarcas.Recortar(2, 6);
+            Assert.Equal(5, sinMarcas.Grafo.CantPuntos);
         }
     }
 }
