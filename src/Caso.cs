@@ -461,8 +461,9 @@ namespace egraphing.src
                     // Reached the last point: the remaining run is stored as the final phase.
                     if (iAux >= grafo.CantPuntos - 1)
                     {
-                        // obviar la fase final en el aire si no se registra el aereo final
-                        if (this.grafo.Puntos[iAux].Presion == 0 && !this.aereoFinal)
+                        // obviar la fase final en el aire si no se registra el aereo final; a
+                        // stroke followed only by the last point in the air is kept
+                        if (this.grafo.Puntos[iAux].Presion == 0 && actualDesde != enTipoTrazo.FISICO && !this.aereoFinal)
                         {
                             this.grafo.CantPuntos = this.grafo.Fases[iTrazo - 1].NumPuntoFin;
                             break;

@@ -43,6 +43,13 @@ namespace egraphing.Tests
             Assert.Equal(6, caso.Grafo.CantPuntos);
             Assert.Equal(50, caso.Grafo.Informacion.duracionTotal);
             Assert.Equal(3, Privado.Campo<ListView>(ventana, "lvFases").Items.Count);
+
+            // A last stroke followed by a single point in the air is kept.
+            caso = new Caso();
+            Assert.True(caso.ImportarWG3(Privado.ArchivoTemporal(
+                "Luis Paz;B-7\n0;0;100;0;0\n0;300;100;0;10\n0;600;0;0;20\n400;600;100;0;30\n400;900;100;0;40\n400;1200;0;0;50\n", ".WG3")));
+            caso.ProcesarTrazosGrafo();
+            Assert.Equal(new[] { enTipoTrazo.FISICO, enTipoTrazo.AEREO, enTipoTrazo.FISICO }, caso.Grafo.Fases.Take(caso.Grafo.CantFases).Select(f => f.Tipo).ToArray());
         }
 
         [Theory]
