@@ -175,135 +175,142 @@ namespace egraphing
             // FileMode.Create truncates an existing report. FileShare.None keeps the file locked
             // until the writer closes.
             FileStream fs = new FileStream(filename, FileMode.Create, FileAccess.Write, FileShare.None);
-            // A4 with margins in points: left 36, right 36, top 45, bottom 36.
-            Document doc = new Document(new iTextSharp.text.Rectangle(PageSize.A4),36.0f,36.0f, 45.0f, 36.0f);
+            // The file is closed however the report ends, so a failed report leaves it unlocked.
+            try
+            {
+                // A4 with margins in points: left 36, right 36, top 45, bottom 36.
+                Document doc = new Document(new iTextSharp.text.Rectangle(PageSize.A4),36.0f,36.0f, 45.0f, 36.0f);
             
-            PdfWriter writer = PdfWriter.GetInstance(doc, fs);
-            doc.Open();
+                PdfWriter writer = PdfWriter.GetInstance(doc, fs);
+                doc.Open();
 
-            doc.AddTitle("E-graping: Informe");
-            doc.AddSubject("Informe de registro");
-            doc.AddCreator("E-graphing " + version);
-            doc.AddAuthor("E-graping");
+                doc.AddTitle("E-graping: Informe");
+                doc.AddSubject("Informe de registro");
+                doc.AddCreator("E-graphing " + version);
+                doc.AddAuthor("E-graping");
 
-            centerImage(doc, Path.GetDirectoryName(Application.ExecutablePath) + "\\pdf_header.jpg", 10);
-            text(doc, "\n");
-            title(doc, "Datos:");
-            text(doc, "\n");
-            text(doc, "Nombre: " + nombre);
-            text(doc, "\n");
-            text(doc, "Institución: " + institucion);
-            text(doc, "\n");
-            text(doc, "Fecha: " + currentDateString);
-            text(doc, "\n");
-            text(doc, "Fecha Nacimiento: " + fecha_nac);
-            text(doc, "\n");
-            text(doc, "Edad: " + edad);
-            text(doc, "\n");
-            text(doc, "Caso:");
-            text(doc, caso);
-            text(doc, "\n");
-            text(doc, "Detalle:");
-            text(doc, textoInforme);
+                centerImage(doc, Path.GetDirectoryName(Application.ExecutablePath) + "\\pdf_header.jpg", 10);
+                text(doc, "\n");
+                title(doc, "Datos:");
+                text(doc, "\n");
+                text(doc, "Nombre: " + nombre);
+                text(doc, "\n");
+                text(doc, "Institución: " + institucion);
+                text(doc, "\n");
+                text(doc, "Fecha: " + currentDateString);
+                text(doc, "\n");
+                text(doc, "Fecha Nacimiento: " + fecha_nac);
+                text(doc, "\n");
+                text(doc, "Edad: " + edad);
+                text(doc, "\n");
+                text(doc, "Caso:");
+                text(doc, caso);
+                text(doc, "\n");
+                text(doc, "Detalle:");
+                text(doc, textoInforme);
 
-            // Drawn on the direct content at a fixed point near the page bottom, so it lands on
-            // the first page however long the case text runs.
-            firma(doc, writer, "Firma y sello del Profesional interviniente");
+                // Drawn on the direct content at a fixed point near the page bottom, so it lands on
+                // the first page however long the case text runs.
+                firma(doc, writer, "Firma y sello del Profesional interviniente");
 
-            // Each page repeats the header image at 10 points from the top.
-            doc.NewPage();
+                // Each page repeats the header image at 10 points from the top.
+                doc.NewPage();
 
-            centerImage(doc, Path.GetDirectoryName(Application.ExecutablePath) + "\\pdf_header.jpg", 10);
-            text(doc, "\n");
-            title(doc, "Gráfico:");
-            centerImage(doc, tempPath + "graf_pdf_tmp.jpg", 90);
+                centerImage(doc, Path.GetDirectoryName(Application.ExecutablePath) + "\\pdf_header.jpg", 10);
+                text(doc, "\n");
+                title(doc, "Gráfico:");
+                centerImage(doc, tempPath + "graf_pdf_tmp.jpg", 90);
             
-            // Absolutely positioned images take no room in the text flow. These blank paragraphs
-            // push the next title down so it sits below the charts above instead of overlapping
-            // them.
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
-            text(doc, "\n");
+                // Absolutely positioned images take no room in the text flow. These blank paragraphs
+                // push the next title down so it sits below the charts above instead of overlapping
+                // them.
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
+                text(doc, "\n");
                 
-            centerImage(doc, tempPath + "graf_pdf_tmp_velocidad_y_presion.jpg", 440);
+                centerImage(doc, tempPath + "graf_pdf_tmp_velocidad_y_presion.jpg", 440);
 
-            // The spaces line the two labels up roughly over the left-half and right-half images
-            // placed below.
-            title(doc, "Aéreo                                                                               Físico");
+                // The spaces line the two labels up roughly over the left-half and right-half images
+                // placed below.
+                title(doc, "Aéreo                                                                               Físico");
 
-            // These helpers take a bare file name and prepend the temp folder themselves.
-            leftImage(doc, "graf_pdf_tmp_solo_aereo.jpg", 600);
-            rightImage(doc, "graf_pdf_tmp_solo_fisico.jpg", 600);
+                // These helpers take a bare file name and prepend the temp folder themselves.
+                leftImage(doc, "graf_pdf_tmp_solo_aereo.jpg", 600);
+                rightImage(doc, "graf_pdf_tmp_solo_fisico.jpg", 600);
             
-            doc.NewPage();
-            centerImage(doc, Path.GetDirectoryName(Application.ExecutablePath) + "\\pdf_header.jpg", 10);
-            text(doc, "\n");
-            title(doc, "Sección Gráficos:");
-            centerImage(doc, tempPath + "graf_pdf_tmp_fisico_aereo.jpg", 100);
-            centerImage(doc, tempPath + "graf_pdf_tmp_presion_promedio.jpg", 230);
-            centerImage(doc, tempPath + "graf_pdf_tmp_velocidad_por_fase.jpg", 360);
-            centerImage(doc, tempPath + "graf_pdf_tmp_tiempo_fases.jpg", 490);
-            leftImage(doc, "graf_pdf_tmp_porcentaje_fisico_aereo.jpg", 620);
-            rightImage(doc, "graf_pdf_tmp_porcentaje_tiempo_tipo_trazo.jpg", 620);
-            doc.NewPage();
+                doc.NewPage();
+                centerImage(doc, Path.GetDirectoryName(Application.ExecutablePath) + "\\pdf_header.jpg", 10);
+                text(doc, "\n");
+                title(doc, "Sección Gráficos:");
+                centerImage(doc, tempPath + "graf_pdf_tmp_fisico_aereo.jpg", 100);
+                centerImage(doc, tempPath + "graf_pdf_tmp_presion_promedio.jpg", 230);
+                centerImage(doc, tempPath + "graf_pdf_tmp_velocidad_por_fase.jpg", 360);
+                centerImage(doc, tempPath + "graf_pdf_tmp_tiempo_fases.jpg", 490);
+                leftImage(doc, "graf_pdf_tmp_porcentaje_fisico_aereo.jpg", 620);
+                rightImage(doc, "graf_pdf_tmp_porcentaje_tiempo_tipo_trazo.jpg", 620);
+                doc.NewPage();
 
-            centerImage(doc, Path.GetDirectoryName(Application.ExecutablePath) + "\\pdf_header.jpg", 10);
-            text(doc, "\n");
-            title(doc, "Fases:");
-            text(doc, "\n");
-            text(doc, "\n");
+                centerImage(doc, Path.GetDirectoryName(Application.ExecutablePath) + "\\pdf_header.jpg", 10);
+                text(doc, "\n");
+                title(doc, "Fases:");
+                text(doc, "\n");
+                text(doc, "\n");
 
-            // Cells fill row by row across three columns. The 18 cells below give six rows: a
-            // header row, then one row per measure.
-            PdfPTable tableData = new PdfPTable(3);
+                // Cells fill row by row across three columns. The 18 cells below give six rows: a
+                // header row, then one row per measure.
+                PdfPTable tableData = new PdfPTable(3);
             
-            tableData.AddCell("");
-            tableData.AddCell("Trazos Físicos");
-            tableData.AddCell("Trazos Aéreos");
-            tableData.AddCell("Hilo");
-            tableData.AddCell(Formato.distanciaParaMostrar(infoTrazos.longitudTotalHilosFisicos));
-            tableData.AddCell(Formato.distanciaParaMostrar(infoTrazos.longitudTotalHilosAereos));
-            tableData.AddCell("Tiempo");
-            tableData.AddCell(Formato.tiempoParaMostrar(infoTrazos.duracionTotalHilosFisicos));
-            tableData.AddCell(Formato.tiempoParaMostrar(infoTrazos.duracionTotalHilosAereos));
-            tableData.AddCell("Vel.Prom");
-            tableData.AddCell(Formato.velocidadParaMostrar(infoTrazos.velocidadPromedioHilosFisicos));
-            tableData.AddCell(Formato.velocidadParaMostrar(infoTrazos.velocidadPromedioHilosAereos));
-            tableData.AddCell("Pres.Prom");
-            tableData.AddCell(Formato.presionParaMostrar(infoTrazos.presionPromedioHilosFisicos));
-            // An empty cell keeps the grid aligned, because the pressure row has no aerial value.
-            tableData.AddCell("");
-            tableData.AddCell("Fases");
-            tableData.AddCell(infoTrazos.cantidadTotalFasesFisicas.ToString());
-            tableData.AddCell(infoTrazos.cantidadTotalFasesAereas.ToString());
+                tableData.AddCell("");
+                tableData.AddCell("Trazos Físicos");
+                tableData.AddCell("Trazos Aéreos");
+                tableData.AddCell("Hilo");
+                tableData.AddCell(Formato.distanciaParaMostrar(infoTrazos.longitudTotalHilosFisicos));
+                tableData.AddCell(Formato.distanciaParaMostrar(infoTrazos.longitudTotalHilosAereos));
+                tableData.AddCell("Tiempo");
+                tableData.AddCell(Formato.tiempoParaMostrar(infoTrazos.duracionTotalHilosFisicos));
+                tableData.AddCell(Formato.tiempoParaMostrar(infoTrazos.duracionTotalHilosAereos));
+                tableData.AddCell("Vel.Prom");
+                tableData.AddCell(Formato.velocidadParaMostrar(infoTrazos.velocidadPromedioHilosFisicos));
+                tableData.AddCell(Formato.velocidadParaMostrar(infoTrazos.velocidadPromedioHilosAereos));
+                tableData.AddCell("Pres.Prom");
+                tableData.AddCell(Formato.presionParaMostrar(infoTrazos.presionPromedioHilosFisicos));
+                // An empty cell keeps the grid aligned, because the pressure row has no aerial value.
+                tableData.AddCell("");
+                tableData.AddCell("Fases");
+                tableData.AddCell(infoTrazos.cantidadTotalFasesFisicas.ToString());
+                tableData.AddCell(infoTrazos.cantidadTotalFasesAereas.ToString());
 
-            doc.Add(tableData);
+                doc.Add(tableData);
 
-            // Closing the document writes the final PDF structure to the stream.
-            doc.Close();
-            writer.Close();
-            fs.Close();
+                // Closing the document writes the final PDF structure to the stream.
+                doc.Close();
+                writer.Close();
+            }
+            finally
+            {
+                fs.Close();
+            }
         }
         /// <summary>
         /// Fits an image into the left half of the page. If it is wider than half the page, it is

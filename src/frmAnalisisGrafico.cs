@@ -826,6 +826,7 @@ namespace egraphing.src
             Bitmap img = new Bitmap(this.Width - 15, this.Height - 13);
             Graphics graph = Graphics.FromImage(img);
             graph.CopyFromScreen(this.Left + 7, this.Top + 5, 0, 0, new Size(this.Width - 10, this.Height - 10));
+            graph.Dispose();
 
             SaveFileDialog sFD = new SaveFileDialog();
             sFD.InitialDirectory = @"c:/";
@@ -839,6 +840,7 @@ namespace egraphing.src
                 img.Save(sFD.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                 MessageBox.Show(Resource1.ResourceManager.GetString("msgImagenGuardada", cultureInfo), "e-graphing");
             }
+            img.Dispose();
         }
 
         /// <summary>

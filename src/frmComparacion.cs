@@ -167,9 +167,15 @@ namespace egraphing.src
                 this.enEspera = true;
 
                 // Paths already loaded are skipped by exact string comparison. A file that fails
-                // to load shows a message and the batch goes on with the next one.
+                // to load shows a message and the batch goes on with the next one, until the list
+                // holds MAX_CASOS cases.
                 foreach (string archivo in dialog.FileNames)
                 {
+                    if (this.listaCasos.Count >= MAX_CASOS)
+                    {
+                        break;
+                    }
+
                     if (archivo == "" || this.archivoYaCargado(archivo))
                     {
                         continue;
@@ -206,7 +212,6 @@ namespace egraphing.src
                 this.enEspera = false;
             }
 
-            // The limit is checked after the whole batch, not for each file.
             this.tsAgregar.Enabled = (this.listaCasos.Count < MAX_CASOS);
         }
 
@@ -587,7 +592,7 @@ namespace egraphing.src
             this.listaCasos.Remove(this.listaCasos.SingleOrDefault(caso => caso.Id == idCaso));
             
             /* Eliminamos el control */
-            this.panContenido.Controls.RemoveByKey("panelCaso_" + idCaso.ToString());
+            this.panContenido.Controls["panelCaso_" + idCaso.ToString()].Dispose();
 
             this.tsAgregar.Enabled = (this.listaCasos.Count < MAX_CASOS);
 
@@ -1189,6 +1194,7 @@ namespace egraphing.src
             this.verFasesAereas = false;
 
             /* Forzamos la actualización de los gráficos */
+            recalcularMaximos();
             ActualizarGraficos();
         }
 
@@ -1203,6 +1209,7 @@ namespace egraphing.src
             this.verFasesAereas = true;
 
             /* Forzamos la actualización de los gráficos */
+            recalcularMaximos();
             ActualizarGraficos();
         }
 
@@ -1217,6 +1224,7 @@ namespace egraphing.src
             this.verFasesAereas = true;
 
             /* Forzamos la actualización de los gráficos */
+            recalcularMaximos();
             ActualizarGraficos();
         }
 

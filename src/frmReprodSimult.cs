@@ -191,7 +191,8 @@ namespace egraphing.src
             flgPausa = false;
             flgSalir = false;
 
-            while(tiempoPasoAPaso < tiempoMax && !flgSalir && !flgPausa)
+            // One tick past the last time, so that points between the last two ticks are drawn.
+            while(tiempoPasoAPaso < tiempoMax + INCREMENTO_MS && !flgSalir && !flgPausa)
             {
                 if (nroPasoGrafo1 < grafo1.CantPuntos)
                 {
@@ -200,12 +201,12 @@ namespace egraphing.src
                     // at once.
                     while (grafo1.Puntos[nroPasoGrafo1].Tiempo + msDelay1 <= tiempoPasoAPaso)
                     {
-                        // The while condition reads Puntos[nroPasoGrafo1] with no bound check, so
-                        // this guard keeps the index inside the array.
-                        if (nroPasoGrafo1 >= grafo1.CantPuntos - 1)
-                            break;
                         DibujarTrazo(graphGrafo1, grafo1.Puntos[nroPasoGrafo1 - 1], grafo1.Puntos[nroPasoGrafo1]);
                         nroPasoGrafo1++;
+                        // The while condition reads Puntos[nroPasoGrafo1] with no bound check, so
+                        // this guard stops once the last point is drawn.
+                        if (nroPasoGrafo1 >= grafo1.CantPuntos)
+                            break;
                     }
                 }
 
@@ -213,10 +214,10 @@ namespace egraphing.src
                 {
                     while (grafo2.Puntos[nroPasoGrafo2].Tiempo + msDelay2 <= tiempoPasoAPaso)
                     { 
-                        if (nroPasoGrafo2 >= grafo2.CantPuntos - 1)
-                            break;
                         DibujarTrazo(graphGrafo2, grafo2.Puntos[nroPasoGrafo2 - 1], grafo2.Puntos[nroPasoGrafo2]);
                         nroPasoGrafo2++;
+                        if (nroPasoGrafo2 >= grafo2.CantPuntos)
+                            break;
                     }
                 }
 

@@ -38,6 +38,29 @@ namespace egraphing.Tests
             var contenido = Privado.Campo<Panel>(ventana, "panContenido");
             Assert.Equal(new[] { 3, 106 }, new[] { contenido.Controls["panelCaso_1"].Top, contenido.Controls["panelCaso_2"].Top });
             Assert.Equal(120L, Privado.Campo<long>(ventana, "maxTiempoTotal"));
+
+            // The phase filter recounts the phases that the charts line up: two physical ones.
+            Privado.Llamar(ventana, "btnGrafBarraHilo_Click", Privado.Campo<Button>(ventana, "btnGrafBarraHilo"), EventArgs.Empty);
+            Privado.Llamar(ventana, "btnVerFasesSoloFisicas_Click", null, EventArgs.Empty);
+            Assert.Equal(2, Privado.Campo<int>(ventana, "maxCantFases"));
+        }
+
+        [Fact]
+        public void LaReproduccionSimultaneaLlegaAlUltimoPuntoDeCadaCaso()
+        {
+            var ventana = new frmReprodSimult(Privado.CasoProcesado(Privado.CasoEjemplo), Privado.CasoProcesado(Privado.CasoEjemplo + "1800;4800;400;0;120\n"));
+            Privado.Llamar(ventana, "frmReprodSimult_Load", null, EventArgs.Empty);
+            Privado.Llamar(ventana, "btnRE_RepInstant_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { 10L, 11L }, new[] { Privado.Campo<long>(ventana, "nroPasoGrafo1"), Privado.Campo<long>(ventana, "nroPasoGrafo2") });
+        }
+
+        [Fact]
+        public void CadaGraficoDelInformeTieneSuPropiaEscala()
+        {
+            var ventana = new frmAnalisisGrafico(Privado.CasoProcesado(Privado.CasoEjemplo));
+            Privado.Llamar(ventana, "btnGrafLineaVel_Click", Privado.Campo<Button>(ventana, "btnGrafLineaVel"), EventArgs.Empty);
+            Privado.Llamar(ventana, "crearGraficoInforme", new global::egraphing.InformePDF(System.IO.Path.GetTempFileName()), enTipoBaseGrafico.FASES, enTipoDato.HILO);
+            Assert.Equal(4300, Privado.Campo<double>(ventana, "maxValor"));
         }
 
         [Fact]
