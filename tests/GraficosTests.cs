@@ -48,6 +48,8 @@ namespace egraphing.Tests
         [Fact]
         public void LaReproduccionSimultaneaLlegaAlUltimoPuntoDeCadaCaso()
         {
+            // The tablet's size, which scales the drawing, is set when the main window starts.
+            Privado.Ventana();
             var ventana = new frmReprodSimult(Privado.CasoProcesado(Privado.CasoEjemplo), Privado.CasoProcesado(Privado.CasoEjemplo + "1800;4800;400;0;120\n"));
             Privado.Llamar(ventana, "frmReprodSimult_Load", null, EventArgs.Empty);
             Privado.Llamar(ventana, "btnRE_RepInstant_Click", null, EventArgs.Empty);
