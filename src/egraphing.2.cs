@@ -210,8 +210,8 @@ namespace egraphing
             try
             {
                 this.graphGrafVelPres.Dispose();
-                this.graphPanelReprod.Dispose();
                 this.graphPanelReprod.Clear(this.panReprod.BackColor);
+                this.graphPanelReprod.Dispose();
                 this.panReprod.Refresh();
             }
             catch { }
@@ -420,7 +420,8 @@ namespace egraphing
                         {
                             graphPanelReprod.DrawLine(Lapiz, x1, y1, x2, y2);
                             if (marcaAceleracion)
-                                graphPanelReprod.FillEllipse(new SolidBrush(col), x1 - 2, y1 - 2, 4, 4);
+                                using (SolidBrush pincel = new SolidBrush(col))
+                                    graphPanelReprod.FillEllipse(pincel, x1 - 2, y1 - 2, 4, 4);
                         }
                         else
                             Trace("NAN:" + numPunto.ToString() + " X1:" + x1.ToString() + " X2:" + x2.ToString() +
@@ -582,22 +583,29 @@ namespace egraphing
             float ajusteXClick = (float)((double)panGraficoVelPres.Width / (double)casoActivo.Grafo.Puntos[casoActivo.Grafo.CantPuntos - 1].Tiempo);
             clickPlanoX = (int)(e.X / ajusteXClick); 
             Renderer renderer = new Renderer();
-            Graphics g = panEscritura.CreateGraphics();
-            // The search widens the time window by one unit per pass until some point falls
-            // inside, so the nearest point in time is chosen; with no points nothing is marked.
-            for (transx = 0; transx < 200000; transx++)
+            using (Graphics g = panEscritura.CreateGraphics())
             {
-                for (indice = 0; indice < casoActivo.Grafo.CantPuntos; indice++)
+                // The search widens the time window by one unit per pass until some point falls
+                // inside, so the nearest point in time is chosen; with no points nothing is marked.
+                for (transx = 0; transx < 200000; transx++)
                 {
-                    if (clickPlanoX - transx <= casoActivo.Grafo.Puntos[indice].Tiempo && casoActivo.Grafo.Puntos[indice].Tiempo <= clickPlanoX + transx)
+                    for (indice = 0; indice < casoActivo.Grafo.CantPuntos; indice++)
                     {
-                        this.marcarPuntoGrafo(indice, Formato.presionParaMostrar(casoActivo.Grafo.Puntos[indice].Presion), new SolidBrush(Color.DarkOrange), new SolidBrush(Colores.ColorPara(Colores.Para.GRAFICO_LINEA_PRESION)));
-                        System.Drawing.Font fuente = new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Bold);
-                        this.graphGrafVelPres.DrawString(Formato.presionParaMostrar(casoActivo.Grafo.Puntos[indice].Presion),
-                            fuente, new SolidBrush(Colores.ColorPara(Colores.Para.GRAFICO_LINEA_PRESION)), e.X , 4);
-                        this.graphGrafVelPres.DrawString(Formato.velocidadParaMostrar(casoActivo.Grafo.Puntos[indice].Velocidad),
-                            fuente, new SolidBrush(Colores.ColorPara(Colores.Para.GRAFICO_LINEA_VELOCIDAD)), e.X, 40);
-                        return;
+                        if (clickPlanoX - transx <= casoActivo.Grafo.Puntos[indice].Tiempo && casoActivo.Grafo.Puntos[indice].Tiempo <= clickPlanoX + transx)
+                        {
+                            using (SolidBrush pincelPunto = new SolidBrush(Color.DarkOrange))
+                            using (SolidBrush pincelPresion = new SolidBrush(Colores.ColorPara(Colores.Para.GRAFICO_LINEA_PRESION)))
+                            using (SolidBrush pincelVelocidad = new SolidBrush(Colores.ColorPara(Colores.Para.GRAFICO_LINEA_VELOCIDAD)))
+                            using (System.Drawing.Font fuente = new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Bold))
+                            {
+                                this.marcarPuntoGrafo(indice, Formato.presionParaMostrar(casoActivo.Grafo.Puntos[indice].Presion), pincelPunto, pincelPresion);
+                                this.graphGrafVelPres.DrawString(Formato.presionParaMostrar(casoActivo.Grafo.Puntos[indice].Presion),
+                                    fuente, pincelPresion, e.X , 4);
+                                this.graphGrafVelPres.DrawString(Formato.velocidadParaMostrar(casoActivo.Grafo.Puntos[indice].Velocidad),
+                                    fuente, pincelVelocidad, e.X, 40);
+                            }
+                            return;
+                        }
                     }
                 }
             }

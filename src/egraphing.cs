@@ -446,8 +446,6 @@ namespace egraphing
                 frmDatosCapturaMultiple frmdatos = new frmDatosCapturaMultiple();
                 if (frmdatos.ShowDialog() == DialogResult.OK)
                 {
-                    enCaptura = true;
-
                     //definir el archivo que va a llevar la descripción básica(sin el sufijo de numeración
                     //para Múltiples capturas)
                     System.Windows.Forms.SaveFileDialog folder = new System.Windows.Forms.SaveFileDialog();
@@ -457,9 +455,8 @@ namespace egraphing
                     folder.FileName = Global.GenerarNombreArchivo(frmdatos.Nombre, frmdatos.DescripcionCaso);
                     folder.DefaultExt = Tableta.getFileExtensionPorTablet();
                     folder.Filter = "e-graphing PLUS file type | *" + folder.DefaultExt;
-                    // Canceling the save dialog returns with enCaptura already set to true and no
-                    // capture started.
                     if (folder.ShowDialog() == DialogResult.Cancel) return; //salir si cancela la carpeta para grabar
+                    enCaptura = true;
                     if (folder.FileName.Length > 0)
                     {
                         // Only the path without its extension is kept as the base name, so the

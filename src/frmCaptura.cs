@@ -74,10 +74,22 @@ namespace egraphing.src
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                picPantalla.BackgroundImage = Image.FromFile(openFileDialog.FileName);
-                // The preview and FondoImagen share the same Image instance.
-                fondoImagen = picPantalla.BackgroundImage;
+                try
+                {
+                    picPantalla.BackgroundImage = Image.FromFile(openFileDialog.FileName);
+                    // The image chosen before is released, and with it its file.
+                    fondoImagen?.Dispose();
+                    // The preview and FondoImagen share the same Image instance.
+                    fondoImagen = picPantalla.BackgroundImage;
+                }
+                catch (OutOfMemoryException)
+                {
+                    // Image.FromFile's answer to a file that is not an image: the choice before
+                    // it stays.
+                    MessageBox.Show(Resource1.ResourceManager.GetString("Error", cultureInfo) + Environment.NewLine + openFileDialog.FileName, "e-graphing");
+                }
             }
+            openFileDialog.Dispose();
         }
 
         private void btnIniciar_Click(object sender, EventArgs e)
@@ -102,6 +114,7 @@ namespace egraphing.src
             if (((RadioButton)sender).Checked)
             {
                 fondoEsImagen = false;
+                fondoImagen?.Dispose();
                 fondoImagen = null;
                 fondoColor = null;
                 picPantalla.BackgroundImage = null;
@@ -114,6 +127,7 @@ namespace egraphing.src
             if (((RadioButton)sender).Checked)
             {
                 fondoEsImagen = false;
+                fondoImagen?.Dispose();
                 fondoImagen = null;
                 fondoColor = Color.Black;
                 picPantalla.BackgroundImage = null;
@@ -130,8 +144,9 @@ namespace egraphing.src
             if (((RadioButton)sender).Checked)
             {
                 fondoEsImagen = false;
+                fondoImagen?.Dispose();
                 fondoImagen = null;
-                
+                fondoColor = null;
                 picPantalla.BackgroundImage = null;
                 picPantalla.BackColor = Color.WhiteSmoke;
             }
