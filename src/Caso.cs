@@ -552,7 +552,7 @@ namespace egraphing.src
                 if (this.grafo.Informacion.cantidadTotalFasesFisicas > 0)
                 {
                     this.grafo.Informacion.velocidadPromedioHilosFisicos = (this.grafo.Informacion.longitudTotalHilosFisicos / this.grafo.Informacion.duracionTotalHilosFisicos);
-                    this.grafo.Informacion.presionPromedioHilosFisicos = (double)presionTotal / (double)this.grafo.Informacion.cantidadTotalFasesFisicas;
+                    this.grafo.Informacion.presionPromedioHilosFisicos = (double)presionTotal / this.grafo.Informacion.cantidadTotalFasesFisicas;
                 }
 
                 if (this.grafo.Informacion.cantidadTotalFasesAereas > 0)

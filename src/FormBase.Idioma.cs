@@ -35,7 +35,7 @@ namespace egraphing.src
 
             }
 
-            var controls = GetAllControls((Control)this);
+            var controls = GetAllControls(this);
             String resource = Resource1.ResourceManager.GetString(this.Name, cultureInfo);
             if (resource != null)
             {

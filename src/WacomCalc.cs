@@ -27,13 +27,11 @@ namespace egraphing
         public PointF tabletToClientDirect(UInt16 x, UInt16 y, ICapability m_capability, int w, int h)
         {
             // For example, with tabletMaxX 9600 and w 800, a tablet x of 4800 maps to 400.
-            float tx = ((float)x * (float)w) / m_capability.tabletMaxX;
-            float ty = ((float)y * (float)h) / m_capability.tabletMaxY;
+            float tx = ((float)x * w) / m_capability.tabletMaxX;
+            float ty = ((float)y * h) / m_capability.tabletMaxY;
 
             // Rounded to whole values, then stored back as a PointF.
-            PointF pt = Point.Round(new PointF(tx, ty));
-
-            return pt;
+            return Point.Round(new PointF(tx, ty));
         }
 
         /// <summary>
@@ -44,12 +42,10 @@ namespace egraphing
         public Point tabletToScreen(IPenData penData, ICapability m_capability)
         {
             // Uses the tablet's own screen size in place of a given area.
-            float tx = ((float)penData.x * (float)m_capability.screenWidth) / m_capability.tabletMaxX;
-            float ty = ((float)penData.y * (float)m_capability.screenHeight) / m_capability.tabletMaxY;
+            float tx = ((float)penData.x * m_capability.screenWidth) / m_capability.tabletMaxX;
+            float ty = ((float)penData.y * m_capability.screenHeight) / m_capability.tabletMaxY;
 
-            Point pt = Point.Round(new PointF(tx, ty));
-
-            return pt;
+            return Point.Round(new PointF(tx, ty));
         }
 
         /// <summary>
@@ -62,9 +58,7 @@ namespace egraphing
         {
             // The inverse direction: it scales form coordinates by the ratio of screen size to
             // client size.
-            Point pts = Point.Round(new PointF(((float)pt.X * m_capability.screenWidth) / ClientSize.Width, ((float)pt.Y * m_capability.screenHeight) / ClientSize.Height));
-
-            return pts;
+            return Point.Round(new PointF(((float)pt.X * m_capability.screenWidth) / ClientSize.Width, ((float)pt.Y * m_capability.screenHeight) / ClientSize.Height));
         }
 
     }

@@ -247,8 +247,8 @@ namespace egraphing
             // panel, e.g. x 5000 on a 10000-wide tablet and a 400-pixel panel gives 200.
             if (Tableta.Marca == Tableta.enMarcaTableta.WACOM)
             {
-                xP = ((float)x * (float)panReprod.Width) / (float)Tableta.AnchoHIMMETRIC;
-                yP = ((float)y * (float)panReprod.Height) / (float)Tableta.AltoHIMMETRIC;
+                xP = ((float)x * panReprod.Width) / (float)Tableta.AnchoHIMMETRIC;
+                yP = ((float)y * panReprod.Height) / (float)Tableta.AltoHIMMETRIC;
                 return new PointF(xP, yP);
             }
             else   // si no es wacom, es el algoritmo hack para el monitor activo
@@ -262,9 +262,7 @@ namespace egraphing
                 // point zero or NaN; NaN points are skipped when drawing.
                 float coefX = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / (float)this.panReprod.Width;
                 float coefY = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height / (float)this.panReprod.Height;
-                float aux1 = (float)xM / coefX;
-                float aux2 = (float)yM / coefY;
-                return new PointF(aux1, aux2);
+                return new PointF((float)xM / coefX, (float)yM / coefY);
             }
         }
 
@@ -379,7 +377,7 @@ namespace egraphing
                         col = (Colores.ColorPara(Colores.Para.TRAZO_FISICO));
                         // Higher pressure gives a darker blue: z equal to MaxPresion gives dib 0,
                         // zero pressure gives 255.
-                        int dib = 255 - System.Convert.ToInt32((((float)z) / (float)Tableta.MaxPresion) * 255);
+                        int dib = 255 - System.Convert.ToInt32((z / Tableta.MaxPresion) * 255);
 
                         if (dib > 255) dib = 255;
                         if (dib < 0) dib = 0;
@@ -393,7 +391,7 @@ namespace egraphing
                             Lapiz.Color = Color.FromArgb(0, 0, dib);
                             // Stroke width grows with pressure up to one hundredth of the panel
                             // width, e.g. half of MaxPresion on a 400-pixel panel gives 2.
-                            Lapiz.Width = ((float)z/ Tableta.MaxPresion * (panReprod.Width / 100));
+                            Lapiz.Width = (z / Tableta.MaxPresion * (panReprod.Width / 100));
                         }
                     }
                     // Drawing in the background colour keeps the pen state consistent while
@@ -580,7 +578,7 @@ namespace egraphing
 
             // Scales the click from pixels to capture time using the last point's time as the full
             // width; a last time of zero makes the scale infinite.
-            float ajusteXClick = (float)((double)panGraficoVelPres.Width / (double)casoActivo.Grafo.Puntos[casoActivo.Grafo.CantPuntos - 1].Tiempo);
+            float ajusteXClick = (float)((double)panGraficoVelPres.Width / casoActivo.Grafo.Puntos[casoActivo.Grafo.CantPuntos - 1].Tiempo);
             clickPlanoX = (int)(e.X / ajusteXClick); 
             Renderer renderer = new Renderer();
             using (Graphics g = panEscritura.CreateGraphics())

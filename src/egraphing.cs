@@ -292,7 +292,7 @@ namespace egraphing
             //////////////////////////////////////////////////////
             //inicializa variables y parámetros de la aplicación
             inZoom = false;
-            nudIntervaloAceleracion.Value = (decimal)10;
+            nudIntervaloAceleracion.Value = 10;
             nudIntervaloAceleracion.Enabled = false;
             lblIntervaloAceleracion.Enabled = false;
             //grafico velocidad/presion, muestra la curva de presión, de modo predeterminado
@@ -581,8 +581,7 @@ namespace egraphing
                 // HIMETRIC units are hundredths of a millimetre, 2540 per inch; at 96 DPI a width
                 // of 25400 gives 25400 / 2540 * 96 = 960 pixels, so the client area matches the
                 // tablet surface at 1:1 physical scale.
-                Size sz = new Size(((int)(Tableta.AnchoHIMMETRIC / (float)2540 * 96)), ((int)(Tableta.AltoHIMMETRIC / (float)2540 * 96)));
-                this.ClientSize = sz;
+                this.ClientSize = new Size(((int)(Tableta.AnchoHIMMETRIC / 2540 * 96)), ((int)(Tableta.AltoHIMMETRIC / 2540 * 96)));
                 this.ResumeLayout();
                 // The ink's Graphics keeps the size the panel had when it was made, before the
                 // panel took its capture size.

@@ -155,8 +155,7 @@ namespace egraphing.src
             }
             else
             {
-                float dGrosor = presion / maxPres / 4 + 1;
-                return dGrosor;
+                return presion / maxPres / 4 + 1;
             }
         }
 
