@@ -9,7 +9,6 @@ namespace egraphing
 
     using System.Xml.Serialization;
 
-    using Ink2 = Microsoft.Ink;
     
     using src;
     

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Diagnostics;
 using egraphing.src;
 using System.Drawing.Drawing2D;
-using Microsoft.Ink;
 using System.Resources;
 
 using iTextSharp;
@@ -580,7 +579,6 @@ namespace egraphing
             // width; a last time of zero makes the scale infinite.
             float ajusteXClick = (float)((double)panGraficoVelPres.Width / casoActivo.Grafo.Puntos[casoActivo.Grafo.CantPuntos - 1].Tiempo);
             clickPlanoX = (int)(e.X / ajusteXClick); 
-            Renderer renderer = new Renderer();
             using (Graphics g = panEscritura.CreateGraphics())
             {
                 // The search widens the time window by one unit per pass until some point falls
