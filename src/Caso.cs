@@ -324,7 +324,7 @@ namespace egraphing.src
                 else
                     return false;
 			}
-			catch (Exception e)
+			catch (Exception)
 			{
                 return false;
 			}
@@ -638,7 +638,7 @@ namespace egraphing.src
                 else
                     return false;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return false;
             }

@@ -31,7 +31,7 @@ namespace egraphing
             this.tsExportarImagenPantallaCompleta = new System.Windows.Forms.ToolStripMenuItem();
             this.tsExportarTabla = new System.Windows.Forms.ToolStripMenuItem();
             this.tsImportar = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton3 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.tsVerCurvas = new System.Windows.Forms.ToolStripDropDownButton();
             this.tsVer_Presion = new System.Windows.Forms.ToolStripMenuItem();
             this.tsVer_Velocidad = new System.Windows.Forms.ToolStripMenuItem();
@@ -39,7 +39,7 @@ namespace egraphing
             this.tsCapturar = new System.Windows.Forms.ToolStripDropDownButton();
             this.tsCaptura_Basica = new System.Windows.Forms.ToolStripMenuItem();
             this.tsCaptura_Especial = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.tsComparar = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.tsIdioma = new System.Windows.Forms.ToolStripDropDownButton();
@@ -199,11 +199,11 @@ namespace egraphing
             this.tsGuardar,
             this.tsExportar,
             this.tsImportar,
-            this.toolStripButton3,
+            this.toolStripSeparator4,
             this.tsVerCurvas,
             this.toolStripSeparator1,
             this.tsCapturar,
-            this.toolStripButton1,
+            this.toolStripSeparator3,
             this.tsComparar,
             this.toolStripSeparator2,
             this.tsIdioma,
@@ -312,10 +312,10 @@ namespace egraphing
             this.tsImportar.Text = "Importar";
             this.tsImportar.Click += new System.EventHandler(this.tsImportar_Click);
             // 
-            // toolStripButton3
+            // toolStripSeparator4
             // 
-            this.toolStripButton3.Name = "toolStripButton3";
-            this.toolStripButton3.Size = new System.Drawing.Size(6, 31);
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(6, 31);
             // 
             // tsVerCurvas
             // 
@@ -377,10 +377,10 @@ namespace egraphing
             this.tsCaptura_Especial.Text = "Especial...";
             this.tsCaptura_Especial.Click += new System.EventHandler(this.tsCaptura_Especial_Click);
             // 
-            // toolStripButton1
+            // toolStripSeparator3
             // 
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(6, 31);
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(6, 31);
             // 
             // tsComparar
             // 

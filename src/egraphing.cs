@@ -111,7 +111,6 @@ namespace egraphing
         System.Collections.Generic.List<wgssSTU.IPenDataTimeCountSequence> wacomCaptura;
 
         //constantes de GDI
-        private const int MARGEN_CONTROLES = 12;
         private const int MULTIPLICADOR_SLIDE = 2;
 
         //controles del formulario
@@ -202,7 +201,7 @@ namespace egraphing
         private ToolStripMenuItem tsExportarImagenSoloGrafo;
         private ToolStripMenuItem tsExportarImagenPantallaCompleta;
         private ToolStripMenuItem tsExportarTabla;
-        private ToolStripSeparator toolStripButton1;
+        private ToolStripSeparator toolStripSeparator3;
         private Button btnGraficos;
         private Button btnAceleracion;
         private Label lblIntervaloAceleracion;
@@ -217,7 +216,7 @@ namespace egraphing
         private GroupBox gbRecorte;
         private Button btnRecorteFin;
         private Button btnRecorteInicio;
-        private ToolStripSeparator toolStripButton3;
+        private ToolStripSeparator toolStripSeparator4;
         private ToolStripDropDownButton tsVerCurvas;
         private ToolStripMenuItem tsVer_Presion;
         private ToolStripMenuItem tsVer_Velocidad;
