@@ -168,10 +168,6 @@ namespace egraphing
         /// </summary>
         public void generarInforme()
         {
-            DateTime currentDate = DateTime.Now;
-            CultureInfo culture_date = new CultureInfo("en-GB");
-            String currentDateString = fecha_informe;
-            
             // FileMode.Create truncates an existing report. FileShare.None keeps the file locked
             // until the writer closes.
             FileStream fs = new FileStream(filename, FileMode.Create, FileAccess.Write, FileShare.None);
@@ -197,7 +193,7 @@ namespace egraphing
                 text(doc, "\n");
                 text(doc, "Institución: " + institucion);
                 text(doc, "\n");
-                text(doc, "Fecha: " + currentDateString);
+                text(doc, "Fecha: " + fecha_informe);
                 text(doc, "\n");
                 text(doc, "Fecha Nacimiento: " + fecha_nac);
                 text(doc, "\n");

@@ -290,7 +290,7 @@ namespace egraphing.src
             lblDatosCaso.Width = panelDatosCaso.Width;
             // The text box fills what the two buttons leave: 94 - 24 - 24 - 3 = 43 px high, where
             // 94 is 100 minus two 3 px margins.
-            lblDatosCaso.Height = panelDatosCaso.Height - ALTO_BOTON_QUITAR - ALTO_BOTON_COMPARAR - 3;
+            lblDatosCaso.Height = panelDatosCaso.Height - ALTO_BOTON_QUITAR - ALTO_BOTON_COMPARAR - MARGEN_PANELES;
             lblDatosCaso.Top = 0;
             lblDatosCaso.Left = 0;
             lblDatosCaso.Text = Formato.fechaParaMostrar(caso.Fecha) + "\n" + caso.Nombre + "\n" + caso.DescripcionCaso;
