@@ -282,20 +282,20 @@ namespace egraphing.src
             panelDatosCaso.Width = ANCHO_PANEL_DATOS;
             panelDatosCaso.BorderStyle = BorderStyle.FixedSingle;
 
-            RichTextBox lblDatosCaso = new RichTextBox();
+            RichTextBox txtDatosCaso = new RichTextBox();
 
-            lblDatosCaso.Name = "txtDatos_" + caso.Id.ToString();
-            lblDatosCaso.BorderStyle = BorderStyle.None;
-            lblDatosCaso.BackColor = Color.WhiteSmoke;
-            lblDatosCaso.Width = panelDatosCaso.Width;
+            txtDatosCaso.Name = "txtDatos_" + caso.Id.ToString();
+            txtDatosCaso.BorderStyle = BorderStyle.None;
+            txtDatosCaso.BackColor = Color.WhiteSmoke;
+            txtDatosCaso.Width = panelDatosCaso.Width;
             // The text box fills what the two buttons leave: 94 - 24 - 24 - 3 = 43 px high, where
             // 94 is 100 minus two 3 px margins.
-            lblDatosCaso.Height = panelDatosCaso.Height - ALTO_BOTON_QUITAR - ALTO_BOTON_COMPARAR - MARGEN_PANELES;
-            lblDatosCaso.Top = 0;
-            lblDatosCaso.Left = 0;
-            lblDatosCaso.Text = Formato.fechaParaMostrar(caso.Fecha) + "\n" + caso.Nombre + "\n" + caso.DescripcionCaso;
+            txtDatosCaso.Height = panelDatosCaso.Height - ALTO_BOTON_QUITAR - ALTO_BOTON_COMPARAR - MARGEN_PANELES;
+            txtDatosCaso.Top = 0;
+            txtDatosCaso.Left = 0;
+            txtDatosCaso.Text = Formato.fechaParaMostrar(caso.Fecha) + "\n" + caso.Nombre + "\n" + caso.DescripcionCaso;
 
-            panelDatosCaso.Controls.Add(lblDatosCaso);
+            panelDatosCaso.Controls.Add(txtDatosCaso);
 
             /* Botón comparar*/
             Button btnComparar2 = new Button();
